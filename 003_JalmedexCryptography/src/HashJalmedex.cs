@@ -1,0 +1,26 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Jalmedex.Cryptography
+{
+    public class HashJalmedex : ICryptography
+    {
+        private string Text;
+        public HashJalmedex(string _Text)
+        {
+            Text = _Text;
+        }
+        public string Decrypt()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string Encrypt()
+        {
+            byte[] Bytes = Encoding.UTF8.GetBytes(Text);
+            byte[] hash = SHA512.Create().ComputeHash(Bytes);
+            return Convert.ToBase64String(hash);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Jalmedex.Cryptography
+{
+    public interface ICryptography
+    {
+        string Encrypt();
+        string Decrypt();
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace Jalmedex.Cryptography
+{
+    public class RijndaelJalmedex : ICryptography
+    {
+        private string Text;
+        private string EncryptionKey;
+        public RijndaelJalmedex(string _Text, string _EncryptionKey)
+        {
+            Text = _Text;
+            EncryptionKey = _EncryptionKey;
+        }
+        public string Encrypt()
+        {
+            SHA512 hash = SHA512.Create();
+            byte[] hashedPassword = hash.ComputeHash(Encoding.UTF8.GetBytes(Text + EncryptionKey));
+            hash.Dispose();
+            return Convert.ToBase64String(hashedPassword);
+        }
+        public string Decrypt()
+        {
+            byte[] cipherBytes = Convert.FromBase64String(Text);
+            using (Aes encryptor = Aes.Create())
+            {
+                Rfc2898DeriveBytes pdb = new Rfc2898DeriveBytes(EncryptionKey, Encoding.ASCII.GetBytes("SALT_PLACEHOLDER"));
+                encryptor.Key = pdb.GetBytes(32);
+                encryptor.IV = pdb.GetBytes(16);
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    using (CryptoStream cs = new CryptoStream(ms, encryptor.CreateDecryptor(), CryptoStreamMode.Write))
+                    {
+                        cs.Write(cipherBytes, 0, cipherBytes.Length);
+                    }
+                    return Encoding.Unicode.GetString(ms.ToArray());
+                }
+            }
+        }
+    }
+}
