@@ -45,7 +45,8 @@ namespace Jalmedex.Cryptography
             MemoryStream memStream = new MemoryStream(textBytes);
             CryptoStream crypt = new CryptoStream(memStream, decryptor, CryptoStreamMode.Read);
             byte[] rt = new byte[textBytes.Length];
-            int count = crypt.Read(rt, 0, rt.Length);
+            int count = 0, read;
+            while ((read = crypt.Read(rt, count, rt.Length - count)) > 0) count += read;
             memStream.Close();
             crypt.Close();
             return Encoding.UTF8.GetString(rt, 0, count);

@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using Jalmedex.Cryptography;
+using Xunit;
+
+namespace Jalmedex.Tests
+{
+    public class CryptographyTests
+    {
+        [Fact]
+        public void AesRoundTripsWithTheSameKeyOnly()
+        {
+            const string text = "Contraseña: ñandú €";
+            string cipher = new AesJalmedex(text, "key-one").Encrypt();
+
+            Assert.NotEqual(text, cipher);
+            Assert.Equal(text, new AesJalmedex(cipher, "key-one").Decrypt());
+            string other;
+            try { other = new AesJalmedex(cipher, "key-two").Decrypt(); }
+            catch (CryptographicException) { other = null; }
+            Assert.NotEqual(text, other);
+        }
+
+        [Fact]
+        public void MailTokensRoundTripLongTexts()
+        {
+            string text = string.Concat(Enumerable.Repeat("user@example.com|42|ñ;", 230));
+
+            Assert.Equal(text, new AESMailJalmedex(new AESMailJalmedex(text).Encrypt()).Decrypt());
+            Assert.Equal(text, new AESMailJalmedex(new AESMailJalmedex(text, "own key").Encrypt(), "own key").Decrypt());
+            Assert.NotEqual(new AESMailJalmedex(text).Encrypt(), new AESMailJalmedex(text, "own key").Encrypt());
+            Assert.Equal(text, new RijndaelMailJalmedex(new RijndaelMailJalmedex(text, "").Encrypt(), "").Decrypt());
+        }
+
+        [Fact]
+        public void HashesAreBase64Sha512()
+        {
+            using (SHA512 sha = SHA512.Create())
+            {
+                Assert.Equal(Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes("pässword"))),
+                    new HashJalmedex("pässword").Encrypt());
+                Assert.Equal(Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes("pässwordsecret"))),
+                    new RijndaelJalmedex("pässword", "secret").Encrypt());
+            }
+            Assert.Throws<NotSupportedException>(() => new HashJalmedex("x").Decrypt());
+            string cipher = new AesJalmedex("read back", "secret").Encrypt();
+            Assert.Equal("read back", new RijndaelJalmedex(cipher, "secret").Decrypt());
+        }
+
+        [Fact]
+        public void Base64EncodesUtf8()
+        {
+            Assert.Equal("w7HDqQ==", new Base64("ñé").Encrypt());
+            Assert.Equal("ñé", new Base64("w7HDqQ==").Decrypt());
+        }
+    }
+}
