@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Xml.Serialization;
 using System.Text;
-using System.Web.Services;
 using System.Security.Cryptography;
 using Jalmedex.Base.DataBase;
 using Jalmedex.Base.Resources;

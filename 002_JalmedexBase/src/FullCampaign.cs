@@ -5,7 +5,6 @@ using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Xml.Serialization;
-using System.Web.Services;
 using System.Security.Cryptography;
 using Jalmedex.Base.DataBase;
 

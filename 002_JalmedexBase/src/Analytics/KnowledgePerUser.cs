@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Jalmedex.Base.Enum;
+using static Jalmedex.Base.Enum;
 
 namespace Jalmedex.Base.Analytics
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Jalmedex.Base.Common;
 
 namespace Jalmedex.Base.Api
 {

@@ -4,10 +4,9 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text;
-using Jalmedex.Base.Enum;
+using static Jalmedex.Base.Enum;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Jalmedex.Base.Models;
 
 namespace Jalmedex.Base.DataBase
 {

@@ -1,4 +1,4 @@
-using Jalmedex.Base.Enum;
+using static Jalmedex.Base.Enum;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,5 @@
 using System;
-using Jalmedex.Base.Enum;
+using static Jalmedex.Base.Enum;
 
 namespace Jalmedex.Base.Response
 {

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Jalmedex.Base.Enum;
+using static Jalmedex.Base.Enum;
 
 namespace Jalmedex.Base.Response
 {

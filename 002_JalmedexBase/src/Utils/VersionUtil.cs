@@ -1,4 +1,4 @@
-using Jalmedex.Base.Enum;
+using static Jalmedex.Base.Enum;
 using System;
 
 namespace Jalmedex.Base.Utils

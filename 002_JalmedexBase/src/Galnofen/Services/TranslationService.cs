@@ -36,14 +36,14 @@ namespace Galnofen.Services
             {
                 // Side effect: a missing culture is set to en-US on the shared context, so later
                 // callers see en-US too.
-                if (Api.Context.CurrentCulture == null)
+                if (Jalmedex.Base.Api.Context.CurrentCulture == null)
                 {
-                    Api.Context.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                    Jalmedex.Base.Api.Context.CurrentCulture = new System.Globalization.CultureInfo("en-US");
                 }
                 string result;
                 // Culture names must match exactly, so "es-MX" or "es" finds no Spanish entry and
                 // falls through to en-US.
-                string key_lang = key + "_" + Api.Context.CurrentCulture.Name;
+                string key_lang = key + "_" + Jalmedex.Base.Api.Context.CurrentCulture.Name;
                 string key_defLang = key + "_" + "en-US";
                 bool value = _translations.TryGetValue(key_lang, out result);
                 if (!value)
