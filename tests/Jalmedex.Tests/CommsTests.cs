@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Http;
@@ -8,13 +9,52 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
+using ApiComms;
+using Jalmedex.Base;
+using JalmedexApi;
 using ModernHttpClient;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Jalmedex.Tests
 {
     public class CommsTests
     {
+        [Fact]
+        public async Task SendRequestPostsTheModelWithTheHeadersAndReturnsTheServersResponse()
+        {
+            using var server = new JalmedexApiServer("api-key");
+            Guid brand = Guid.NewGuid();
+            var model = new RestResponse { IdError = 3, MessageError = "señal" };
+            Comms.Instance.Init("api-key", server.BaseUrl, brand);
+
+            RestResponse response = await Comms.Instance.SendRequest("some/method", HttpMethod.Post, model,
+                new Dictionary<string, string> { { "X-Trace", "t-1" } });
+
+            Assert.True(server.Received.TryDequeue(out ReceivedRequest received));
+            Assert.Equal(("POST", "/some/method", JsonConvert.SerializeObject(model)), (received.Method, received.Path, received.Body));
+            Assert.Equal(("api-key", brand.ToString(), "t-1"),
+                (received.Headers["APIKey"], received.Headers["BrandingGUID"], received.Headers["X-Trace"]));
+            Assert.Equal(received.Body, response.PayLoad);
+
+            Comms.Instance.Init("wrong-key", server.BaseUrl, brand);
+            var error = await Assert.ThrowsAsync<WebException>(() => Comms.Instance.SendRequest("some/method", HttpMethod.Post, model));
+            Assert.Equal("some/method: Status code Unauthorized received", error.Message);
+        }
+
+        [Fact]
+        public async Task InitWithAPublicKeySendsThroughThePinnedHandler()
+        {
+            using var server = new JalmedexApiServer("api-key");
+            Comms.Instance.Init("api-key", server.BaseUrl, Guid.NewGuid(), "sha256/" + Convert.ToBase64String(new byte[32]));
+
+            RestResponse response = await Comms.Instance.SendRequest("some/method", HttpMethod.Get);
+
+            Assert.Equal("/some/method", response.PayLoad);
+            Assert.True(server.Received.TryDequeue(out ReceivedRequest received));
+            Assert.Contains("no-cache", received.Headers["Cache-Control"]);
+        }
+
         [Fact]
         public async Task PinnedHostNeedsAPinnedKeyOtherHostsNeedAValidCertificate()
         {
