@@ -1,0 +1,61 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using Galnofen.Services;
+using Jalmedex.Base;
+using Jalmedex.Base.Api;
+using Jalmedex.Base.Resources;
+using Xunit;
+
+namespace Jalmedex.Tests
+{
+    // UtilsModule.ErrorsValidation is one static list: every test that validates lives here, run one at a time.
+    public class BaseValidationTests
+    {
+        private static string[] Messages()
+        {
+            return UtilsModule.ErrorsValidation.Select(r => r.ErrorMessage).ToArray();
+        }
+
+        [Fact]
+        public void ValidateRunsAnnotationsAndCustomRulesInSpanish()
+        {
+            Context.CurrentCulture = new CultureInfo("es-ES");
+            var valid = new Campaigns { Campaign = "Quiz", CampaignStartDate = DateTime.Today, CampaignEndDate = DateTime.Today.AddDays(30) };
+            Assert.True(UtilsModule.Validate(valid));
+            Assert.Empty(UtilsModule.ErrorsValidation);
+
+            var wrong = new Campaigns { Campaign = "", CampaignStartDate = DateTime.Today.AddDays(9), CampaignEndDate = DateTime.Today.AddDays(5) };
+            Assert.False(UtilsModule.Validate(wrong));
+            Assert.Equal(2, UtilsModule.ErrorsValidation.Count);
+            Assert.Contains(UtilsModule.ErrorsValidation, r => r.MemberNames.Contains("Campaign"));
+            Assert.Contains("Error validando CampaignStartDate: La fecha de final debe ser posterior a la fecha de inicio", Messages());
+        }
+
+        [Fact]
+        public void SetCultureInfoMapsCodesAndSetsTheUiCulture()
+        {
+            Assert.Equal("es-ES", UtilsModule.SetCultureInfo("es"));
+            Assert.Equal("es-ES", Thread.CurrentThread.CurrentUICulture.Name);
+            Assert.Equal("pt-BR", UtilsModule.SetCultureInfo("PT-br"));
+            Assert.Equal("en-US", UtilsModule.SetCultureInfo("xx"));
+            Assert.Equal("en-US", UtilsModule.SetCultureInfo(""));
+            Assert.Equal("es-ES", UtilsModule.SetCultureInfo("es-MX", false));
+            Assert.Equal("en-US", Thread.CurrentThread.CurrentUICulture.Name);
+        }
+
+        [Fact]
+        public void TranslationsFollowTheContextCultureThenEnglishThenTheKey()
+        {
+            TranslationService.init();
+            Context.CurrentCulture = new CultureInfo("es-ES");
+            Assert.Equal("Fecha", TranslationService.GetString("Dash:Date"));
+            Assert.Equal("Error validando {0}: es obligatorio", ValidationResources.GetString("Val:Required"));
+            Context.CurrentCulture = new CultureInfo("fr-FR");
+            Assert.Equal("Date", TranslationService.GetString("Dash:Date"));
+            Assert.Equal("No:Such", TranslationService.GetString("No:Such"));
+            Assert.Equal("Error validating {0}: is required", ValidationResources.GetString("Val:Required"));
+        }
+    }
+}
