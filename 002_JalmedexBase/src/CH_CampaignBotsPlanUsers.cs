@@ -71,7 +71,7 @@ namespace Jalmedex.Base
                 // A null Score counts as zero, so RightGuessPercent 0 with Score null fails, while
                 // RightGuessPercent 0 with Score 5 passes.
                 if (dtModel.RightGuessPercent == 0 && (dtModel.Score == null || dtModel.Score == 0))
-                    return new ValidationResult("Err:DbConstraintViolated_Null");
+                    return new ValidationResult(Resources.ValidationResources.GetString("Val:DbConstraintViolated_Null"));
 
                 return ValidationResult.Success;
             }

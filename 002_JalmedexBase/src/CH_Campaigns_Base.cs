@@ -61,11 +61,11 @@ namespace Jalmedex.Base
         public int MinChallengesForLimitedChallengedUsers { get; set; }
         /// <summary>
         /// DefaultValue only describes a default to designers and serializers; the field itself
-        /// still starts at 0 unless set. Range(0, 1) makes this a fraction, so 0.25 means a
+        /// still starts at 0 unless set. Range(0.0, 1.0) makes this a fraction, so 0.25 means a
         /// quarter.
         /// </summary>
         [Required]
-        [Range(0, 1)]
+        [Range(0.0, 1.0)]
         [System.ComponentModel.DefaultValue(0.25)]
         public decimal PctForLimitedChallengedUsers { get; set; }
         /// <summary>

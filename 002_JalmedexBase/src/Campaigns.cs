@@ -157,7 +157,7 @@ namespace Jalmedex.Base
 	/// </summary>
 	[Required]
 	[DefaultValue(0.25)]
-	[Range(0, 1)]      
+	[Range(0.0, 1.0)]      
 	public decimal PctForLimitedChallengedUsers { get; set; }
 	[Range(0, 99)]
 	public int? NumChallengesGoal { get; set; }
@@ -265,7 +265,7 @@ namespace Jalmedex.Base
             {
                 return new ValidationResult
                     (
-                    string.Format(ValidationResources.GetString("Val:StatusActiveAndEndDateWrong"), "CampaignStatusId"),
+                    string.Format(ValidationResources.GetString("Campaign:StatusActiveAndEndDateWrong"), "CampaignStatusId"),
                     new List<string> { "CampaignStatusId" }
                     );
             }

@@ -45,7 +45,7 @@ namespace Jalmedex.Base
             byte[] ArrayImage = Image;
 
             Bitmap bitMapImage = null;
-            bitMapImage = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(ArrayImage, 0, ArrayImage.Length - 1));
+            bitMapImage = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(ArrayImage));
 
             Bitmap outPutBitMap = new Bitmap(newHeight, newWidth, PixelFormat.Format24bppRgb);
             outPutBitMap.SetResolution(width, height);

@@ -100,7 +100,7 @@ namespace Jalmedex.Base
 
                 //Valor por defecto
                 DefaultValueAttribute defaultValueAtt = (DefaultValueAttribute)item.Attributes[typeof(DefaultValueAttribute)];
-                wTmp.DefaultValue = defaultValueAtt == null ? String.Empty : (string)defaultValueAtt.Value;
+                wTmp.DefaultValue = defaultValueAtt == null ? String.Empty : Convert.ToString(defaultValueAtt.Value, CultureInfo.InvariantCulture);
 
                 temp.Add(wTmp);
             }
@@ -381,9 +381,9 @@ namespace Jalmedex.Base
 
                     };
 
-                    if (!AllFields)
+                    if (!AllFields && !ValidateProperty(info))
                     {
-                        ValidateProperty(info);
+                        continue;
                     }
 
 
@@ -421,6 +421,7 @@ namespace Jalmedex.Base
             List<string> formats = new List<string>(new string[] { ".jpg", ".png", ".jpeg", ".gif", ".bmp" });
 
             Directory.CreateDirectory(extractPath);
+            extractPath = Path.GetFullPath(extractPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             using (ZipArchive archive = ZipFile.OpenRead(readPath))
             {
                 foreach (ZipArchiveEntry entry in archive.Entries)
@@ -452,6 +453,7 @@ namespace Jalmedex.Base
                         // are case-insensitive.
                         if (destinationPath.StartsWith(extractPath, StringComparison.Ordinal))
                         {
+                            Directory.CreateDirectory(Path.GetDirectoryName(destinationPath));
                             // Without the overwrite flag this throws if the file already exists.
                             entry.ExtractToFile(destinationPath);
                         }

@@ -66,5 +66,15 @@ namespace Jalmedex.Tests
             Assert.True(byUser.ContainsKey(new Ranking { UserId = 3, CampaignId = 2 }));
             Assert.False(byUser.ContainsKey(new Ranking { UserId = 4, CampaignId = 1 }));
         }
+
+        [Fact]
+        public void EmailSettersKeepTheirValues()
+        {
+            var environment = new Environments { EmailName = "Jane Roe", EmailFrom = "jane@acme.test" };
+            Assert.Equal("Jane Roe jane@acme.test", environment.EnvironmentEmailFrom);
+
+            var read = JsonConvert.DeserializeObject<Environments>("{\"EmailFrom\":\"games@acme.test\",\"EmailName\":\"Acme\"}");
+            Assert.Equal(("Acme", "games@acme.test"), (read.EmailName, read.EmailFrom));
+        }
     }
 }

@@ -149,5 +149,51 @@ namespace Jalmedex.Tests
             Assert.False(VersionUtil.IsCorrectVersion("9.6.9", JalmedexFuncionality.Itineraries));
             Assert.False(VersionUtil.IsCorrectVersion("abc", JalmedexFuncionality.Itineraries));
         }
+
+        [Fact]
+        public void DetailedCompareSkipsGuidsUnlessAllFields()
+        {
+            var a = new Campaigns { Campaign = "Quiz", CampaignGUID = "a" };
+            var b = new Campaigns { Campaign = "Quiz", CampaignGUID = "b" };
+
+            Assert.Empty(a.DetailedCompare(b));
+            Assert.Equal(new[] { "CampaignGUID" }, a.DetailedCompare(b, true).Select(v => v.Prop));
+        }
+
+        [Fact]
+        public void GifAndBmpPicturesResize()
+        {
+            var picture = new GalnofenPicture(new MemoryStream(Picture(10, 10, ImageFormat.Png)));
+            foreach (ImageFormat format in new[] { ImageFormat.Gif, ImageFormat.Bmp })
+                using (var thumb = new Bitmap(new MemoryStream(picture.ResizeImage(Picture(20, 10, format)))))
+                    Assert.Equal(new Size(48, 48), thumb.Size);
+        }
+
+        [Fact]
+        public void ZipImportStaysInItsFolderAndKeepsSubfolders()
+        {
+            string folder = TempFolder();
+            string zip = Zip(folder, "../out2/x.png", "sub/c.png");
+            string output = Path.Combine(folder, "out");
+
+            UtilsModule.ExtractImagesFromZip(zip, output, new List<ImportImageResponse>());
+            Assert.False(Directory.Exists(Path.Combine(folder, "out2")));
+            Assert.True(File.Exists(Path.Combine(output, "sub", "c.png")));
+
+            UtilsModule.ExtractImagesFromZip(Zip(folder + "-rel", "a.png"), Path.GetRelativePath(Directory.GetCurrentDirectory(), Path.Combine(folder, "rel")), new List<ImportImageResponse>());
+            Assert.True(File.Exists(Path.Combine(folder, "rel", "a.png")));
+            Directory.Delete(folder, true);
+            Directory.Delete(folder + "-rel", true);
+        }
+
+        [Fact]
+        public void SavePropertiesTakesDefaultsOfAnyType()
+        {
+            var campaign = UtilsModule.SaveProperties(TypeDescriptor.GetProperties(typeof(Campaigns)));
+            Assert.Equal("20", campaign.Single(p => p.Name == "QuestionDelay").DefaultValue);
+            Assert.Equal("0.25", campaign.Single(p => p.Name == "PctForLimitedChallengedUsers").DefaultValue);
+            var user = UtilsModule.SaveProperties(TypeDescriptor.GetProperties(typeof(Users)));
+            Assert.Equal("False", user.Single(p => p.Name == "Active").DefaultValue);
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Threading;
 using Galnofen.Services;
 using Jalmedex.Base;
 using Jalmedex.Base.Api;
+using Jalmedex.Base.DataBase;
 using Jalmedex.Base.Resources;
 using Xunit;
 
@@ -56,6 +57,41 @@ namespace Jalmedex.Tests
             Assert.Equal("Date", TranslationService.GetString("Dash:Date"));
             Assert.Equal("No:Such", TranslationService.GetString("No:Such"));
             Assert.Equal("Error validating {0}: is required", ValidationResources.GetString("Val:Required"));
+        }
+
+        [Fact]
+        public void MessagesMatchTheirRules()
+        {
+            Context.CurrentCulture = new CultureInfo("en-US");
+            Assert.False(UtilsModule.Validate(new Campaigns { Campaign = "Quiz", CampaignStartDate = DateTime.Today.AddDays(-9), CampaignEndDate = DateTime.Today.AddDays(-1) }));
+            Assert.Equal(new[] { "Error validating CampaignStatusId: A game can't be active if end date is past due" }, Messages());
+            Assert.False(UtilsModule.Validate(new Jalmedex.Base.CH_CampaignBotsPlanUsers()));
+            Assert.All(Messages(), m => Assert.Equal("Please fulfill all required fields.", m));
+            Assert.False(UtilsModule.Validate(new CH_CampaignsAwards { Position = 3, PositionEnd = 1 }));
+            Assert.Equal(new[] { "The end value cannot be less than the Position value" }, Messages());
+        }
+
+        [Fact]
+        public void DateRulesRunOnBotsPlansAndNameTheField()
+        {
+            Context.CurrentCulture = new CultureInfo("es-ES");
+            Assert.False(UtilsModule.Validate(new Notifications { Notification = "Hola", NotificationStatus = 1 }));
+            Assert.Equal(new[] { "Fecha no válida para Fecha" }, Messages());
+
+            var plan = new Jalmedex.Base.DataBase.CampaignBotsPlan { CampaignBotsPlanDescription = "Bots", LastExecutionStatus = 1, DaysOffsetFromStartDate = -1 };
+            Assert.False(UtilsModule.Validate(plan));
+            Assert.Equal(new[] { "El número de días desde el inicio del juego no es válido." }, Messages());
+        }
+
+        [Fact]
+        public void FractionsOutsideZeroToOneFail()
+        {
+            Context.CurrentCulture = new CultureInfo("en-US");
+            var campaign = new Campaigns { Campaign = "Quiz", CampaignStartDate = DateTime.Today, CampaignEndDate = DateTime.Today.AddDays(30), PctForLimitedChallengedUsers = 1.2m };
+            Assert.False(UtilsModule.Validate(campaign));
+            Assert.False(UtilsModule.Validate(new CH_Campaigns_Base { Campaign = "Quiz", PctForLimitedChallengedUsers = 1.2m }));
+            Assert.Contains(UtilsModule.ErrorsValidation, r => r.MemberNames.Contains("PctForLimitedChallengedUsers"));
+            Assert.False(UtilsModule.Validate(new Environments { Environment = "Acme", EnvironmentDomain = "acme.test", GridTransparency = -0.4m }));
         }
     }
 }

@@ -602,6 +602,7 @@ namespace Jalmedex.Base.DataBase
     /// This adds the campaign name and notification detail for display. It inherits the base
     /// default-applying constructor.
     /// </summary>
+    [CustomCampaignBotsPlanDateValidator]
     public class CampaignBotsPlan : CH_CampaignBotsPlan
     {
         [StringLength(100)]

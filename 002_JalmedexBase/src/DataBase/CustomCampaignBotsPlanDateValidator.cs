@@ -76,7 +76,7 @@ namespace Jalmedex.Base.DataBase
                     if (!DateTime.TryParse(stringDate, out date))
                     {
                         return new ValidationResult(TranslationService.GetString("Val:InvalidDate")
-                            .Replace("{FieldName}", TranslationService.GetString("Val:InvalidDate")));
+                            .Replace("{FieldName}", TranslationService.GetString("Dash:Date")));
                     }
 
                     // A fixed date wins, so the offset and time are dropped.

@@ -66,7 +66,7 @@ namespace Jalmedex.Base.DataBase
             }
             set
             {
-                EnvironmentEmailFrom = EmailName + " " + EmailFrom;
+                EnvironmentEmailFrom = value + " " + EmailFrom;
             }
 
         }
@@ -90,7 +90,7 @@ namespace Jalmedex.Base.DataBase
             }
             set
             {
-                EnvironmentEmailFrom = EmailName + " " + EmailFrom;
+                EnvironmentEmailFrom = EmailName + " " + value;
             }
         }
 
@@ -149,7 +149,7 @@ namespace Jalmedex.Base.DataBase
         /// <summary>
         /// Accepts 0 to 1, default 0.2.
         /// </summary>
-        [RangeAttribute(0, 1)]
+        [RangeAttribute(0.0, 1.0)]
         [DefaultValue(0.2)]
         public decimal? GridTransparency { get; set; }
 

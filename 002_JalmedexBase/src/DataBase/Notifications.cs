@@ -370,7 +370,7 @@ namespace Jalmedex.Base.DataBase
 
             //>> Either a Notification Date or a Days Offset must be given
             if (string.IsNullOrEmpty(_NotificationDate) && !Notification.DaysOffsetFromStartDate.HasValue)
-            { return new ValidationResult(Galnofen.Services.TranslationService.GetString("Val:InvalidDate").Replace("{FieldName}", Galnofen.Services.TranslationService.GetString("Val:InvalidDate"))); }
+            { return new ValidationResult(Galnofen.Services.TranslationService.GetString("Val:InvalidDate").Replace("{FieldName}", Galnofen.Services.TranslationService.GetString("Dash:Date"))); }
 
             string _DaysOffSet = Notification.DaysOffsetFromStartDate.ToString();
             string _AtTime = Notification.AtTime.ToString();
@@ -425,7 +425,7 @@ namespace Jalmedex.Base.DataBase
                     // The date is checked through its own current-culture string form. The parsed
                     // value is not stored.
                     if (!DateTime.TryParse(_NotificationDate, out _NotificationDateTime))
-                    { return new ValidationResult(Galnofen.Services.TranslationService.GetString("Val:InvalidDate").Replace("{FieldName}", Galnofen.Services.TranslationService.GetString("Val:InvalidDate"))); }
+                    { return new ValidationResult(Galnofen.Services.TranslationService.GetString("Val:InvalidDate").Replace("{FieldName}", Galnofen.Services.TranslationService.GetString("Dash:Date"))); }
                     // A fixed date wins. Example: status 1, a date, offset 3 and AtTime 09:00
                     // keeps the date and sets offset and AtTime to null. Code that saves after
                     // validation loses both.

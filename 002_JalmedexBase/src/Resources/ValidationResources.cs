@@ -37,7 +37,7 @@ namespace Jalmedex.Base.Resources
             EnglishTranslations.Add("Campaign:MaxNumChallenges", "Error validating MaxNumChallenges: It must be between 1 and 99");
             EnglishTranslations.Add("Campaign:MaxNumChallengesItinerary", "Error validating MaxNumChallenges: for an itinerary type game must be 0");
             EnglishTranslations.Add("Campaign:InvalidNextCampaignKPI", "Invalid next campaign KPI");
-            EnglishTranslations.Add("Award:EndValueGreaterThanPositionValue", "The end value cannot be greater than the Position value");
+            EnglishTranslations.Add("Award:EndValueGreaterThanPositionValue", "The end value cannot be less than the Position value");
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace Jalmedex.Base.Resources
             SpanishTranslations.Add("Campaign:MaxNumChallenges", "Error validando MaxNumChallenges: debe estar entre 1 y 99");
             SpanishTranslations.Add("Campaign:MaxNumChallengesItinerary", "Error validando MaxNumChallenges: en un itinerario debe ser 0");
             SpanishTranslations.Add("Campaign:InvalidNextCampaignKPI", "Código de indicador inválido para siguiente juego");
-            SpanishTranslations.Add("Award:EndValueGreaterThanPositionValue", "El valor de fin no puede ser mayor al valor de posición");
+            SpanishTranslations.Add("Award:EndValueGreaterThanPositionValue", "El valor de fin no puede ser menor al valor de posición");
         }
 
         /// <summary>
