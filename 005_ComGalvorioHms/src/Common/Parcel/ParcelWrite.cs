@@ -135,7 +135,7 @@ namespace Com.Galvorio.Hms.Common.Parcel
 		/// used for overrides.
 		/// </summary>
 		[Register ("beginObjectHeader", "()I", "GetBeginObjectHeaderHandler")]
-		public virtual int BeginObjectHeader () {
+		public virtual unsafe int BeginObjectHeader () {
 			// The lookup key is the Java method name and JNI signature joined by a dot. It must
 			// match the Java declaration exactly.
 			const string __id = "beginObjectHeader.()I";

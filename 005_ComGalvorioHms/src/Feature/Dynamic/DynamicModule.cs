@@ -76,7 +76,7 @@ namespace Com.Galvorio.Hms.Feature.Dynamic {
 		/// Every access calls Java again and returns a new wrapper over the returned set. Cache the
 		/// result if it is read in a loop.
 		/// </summary>
-		public static global::System.Collections.Generic.ICollection<string> InstalledModuleInfo {
+		public static unsafe global::System.Collections.Generic.ICollection<string> InstalledModuleInfo {
 			[Register ("GetInstalledModuleInfo", "()Ljava/util/Set;", "")] get {
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("GetInstalledModuleInfo.()Ljava/util/Set;", null);
 				return global::Android.Runtime.JavaSet<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -87,7 +87,7 @@ namespace Com.Galvorio.Hms.Feature.Dynamic {
 		/// Nonvirtual dispatch always runs the Java class's own getModuleContext, even on a Java
 		/// subclass that overrides it.
 		/// </summary>
-		public global::Android.Content.Context? ModuleContext {
+		public unsafe global::Android.Content.Context? ModuleContext {
 			[Register ("getModuleContext", "()Landroid/content/Context;", "")] get {
 				const string __id = "getModuleContext.()Landroid/content/Context;";
 				try {
