@@ -5,6 +5,7 @@ namespace Example
         public static void Main()
         {
             CryptographySection.Run();
+            BindingsSection.Run();
         }
     }
 }
