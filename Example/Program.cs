@@ -7,6 +7,7 @@ namespace Example
             CryptographySection.Run();
             BaseSection.Run();
             CommsSection.Run();
+            BindingsSection.Run();
         }
     }
 }
