@@ -60,7 +60,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 			try {
-				var __args = new global::Java.Interop.JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				// StartCreateInstance receives the runtime type rather than typeof(De). If a
 				// managed subclass is being built, its generated Java peer is the one constructed,
 				// so Java overrides reach the subclass.
@@ -110,7 +110,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string A ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("a.()Ljava/lang/String;", this, __args);
 				// TransferLocalRef hands the returned local reference to GetString, which frees it
 				// after copying the text. Under JNI rules, a null Java return maps to a null
@@ -205,7 +205,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe global::Android.Content.Context Ab ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("ab.()Landroid/content/Context;", this, __args);
 				// The result is wrapped as Context and the local reference is given to the
 				// wrapper. A null Java result yields null.
@@ -284,7 +284,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string B ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("b.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -316,7 +316,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe int Bc ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				// The Java int maps one-to-one to a 32-bit C# int, so the value needs no
 				// conversion or range check.
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("bc.()I", this, __args);
@@ -377,7 +377,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string C ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("c.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -405,7 +405,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe int Cd ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("cd.()I", this, __args);
 				return __rm;
 			} finally {
@@ -469,7 +469,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string InvokeDe ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("de.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -536,7 +536,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string Ef ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("ef.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -595,7 +595,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string Fg ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("fg.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -654,7 +654,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string Gh ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("gh.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -713,7 +713,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string Hi ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("hi.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -772,7 +772,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string Ij ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("ij.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -831,7 +831,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string Ik ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("ik.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -890,7 +890,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string Kl ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("kl.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -949,7 +949,7 @@ namespace Com.Galvorio.Hianalytics.Channels
 		public virtual unsafe string Lm ()
 		{
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("lm.()Ljava/lang/String;", this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

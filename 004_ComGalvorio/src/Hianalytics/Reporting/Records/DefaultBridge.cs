@@ -12,12 +12,12 @@ namespace Com.Galvorio.Hianalytics.Reporting.Records
 
 
         /// <java-name>zzgetCd2</java-name>
-        [Register("ZzgetCd2", "()Lorg/json/JSONObject;", "")]
+        [Register("zzgetCd2", "()Lorg/json/JSONObject;", "")]
         public unsafe global::Org.Json.JSONObject ZzgetCd2()
         {
             // The id is looked up on the Java class at call time, so the name here must match the
             // Java method exactly, including case.
-            const string __id = "ZzgetCd2.()Lorg/json/JSONObject;";
+            const string __id = "zzgetCd2.()Lorg/json/JSONObject;";
             try
             {
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);

@@ -240,11 +240,11 @@ namespace Com.Galvorio.Hianalytics.Reporting.Records {
 			}
 		}
 
-		[global::Android.Runtime.Register ("ZzgetCd2", "()Lorg/json/JSONObject;", "")]
+		[global::Android.Runtime.Register ("zzgetCd2", "()Lorg/json/JSONObject;", "")]
 		public unsafe global::Org.Json.JSONObject? ZzgetCd2 ()
 		{
 			try {
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("ZzgetCd2.()Lorg/json/JSONObject;", this, null);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("zzgetCd2.()Lorg/json/JSONObject;", this, null);
 				return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}

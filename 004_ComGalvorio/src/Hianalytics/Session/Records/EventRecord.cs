@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Galvorio.Hianalytics.Session.Records {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.hianalytics.ab.ef']/class[@name='ab']"
 	[global::Android.Runtime.Register ("com/galvorio/hianalytics/ab/ef/ab", DoNotGenerateAcw=true)]
-	public class EventRecord : global::Com.Galvorio.Hianalytics.Reporting.Records.RecordBase {
+	public class EventRecord : global::Com.Galvorio.Hianalytics.Reporting.Records.BridgeBase {
 
 		/// <summary>
 		/// All JNI lookups for this class go through this one peer-members table, keyed by the Java
@@ -281,13 +281,13 @@ namespace Com.Galvorio.Hianalytics.Session.Records {
 			}
 		}
 
-		[global::Android.Runtime.Register ("ZzgetCd2", "()Lorg/json/JSONObject;", "")]
+		[global::Android.Runtime.Register ("zzgetCd2", "()Lorg/json/JSONObject;", "")]
 		public override unsafe global::Org.Json.JSONObject? ZzgetCd2 ()
 		{
 			try {
 				// Invoked as abstract, meaning the call always goes through virtual dispatch on
 				// the Java side and never takes the non-virtual shortcut.
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("ZzgetCd2.()Lorg/json/JSONObject;", this, null);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("zzgetCd2.()Lorg/json/JSONObject;", this, null);
 				return global::Java.Lang.Object.GetObject<Org.Json.JSONObject> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}

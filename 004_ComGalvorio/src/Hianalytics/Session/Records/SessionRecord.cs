@@ -110,12 +110,12 @@ namespace Com.Galvorio.Hianalytics.Session.Records {
 			}
 		}
 
-		[global::Android.Runtime.Register ("ZzgetCd2", "()Lorg/json/JSONObject;", "")]
+		[global::Android.Runtime.Register ("zzgetCd2", "()Lorg/json/JSONObject;", "")]
 		public override unsafe global::Org.Json.JSONObject? ZzgetCd2 ()
 		{
 			try {
 				// Abstract-style dispatch, so the Java runtime type picks the implementation.
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("ZzgetCd2.()Lorg/json/JSONObject;", this, null);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("zzgetCd2.()Lorg/json/JSONObject;", this, null);
 				return global::Java.Lang.Object.GetObject<Org.Json.JSONObject> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
