@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Com.Galvorio.Hianalytics.Bridge.Providers;
+using Com.Galvorio.Hianalytics.Callbacks;
+using Com.Galvorio.Hianalytics.Channels;
+using Com.Galvorio.Hianalytics.Hms;
 using Com.Galvorio.Hms.Common.Parcel;
 using Com.Galvorio.Hms.Feature.Dynamic;
 using Java.Interop;
@@ -38,9 +42,32 @@ namespace Example
             IObjectWrapper wrapper = DynamicLoaderStub.AsInterface(loader).Load(null, "sample-module", 1, null);
             Jvm.CallFromJava(loader, "load", Load, wrapper, "sample-module", 2, null);
 
+            var builder = new HiAnalyticsConf.Builder(context);
+            builder.SetAppID("jalmedex-app");
+            builder.SetChannel("store");
+            builder.SetCollectURL(0, "https://collector.test/v1");
+            builder.SetEnableUUID(true);
+            builder.Create();
+
+            var listener = new AnalyticsListener();
+            listener.SetName("checkout");
+            var reporter = new CallbackBridge("jalmedex");
+            reporter.Submit(context, "purchase", "42");
+            reporter.Dispatch(listener);
+
+            var provider = new AppProvider();
+            string[] answers =
+            {
+                (string)Jvm.CallFromJava(provider, "ab", "()Ljava/lang/String;"),
+                (string)Jvm.CallFromJava(provider, "ab", "(Ljava/lang/String;)Ljava/lang/String;", "home"),
+                (string)Jvm.CallFromJava(provider, "cd", "()Ljava/lang/String;"),
+                Jvm.CallFromJava(provider, "de", "()I").ToString(),
+            };
+
             foreach (JavaCall call in Jvm.Calls)
                 Console.WriteLine("  " + call);
             Console.WriteLine("ModuleVersionInfo read back: local " + info.MLocalVersion + ", remote " + info.MRemoteVersion + ", flag " + info.MVersionSelectFlag);
+            Console.WriteLine("AnalyticsProvider answered Java: " + string.Join(", ", answers));
         }
 
         class RemoteFirstPolicy : Java.Lang.Object, DynamicModule.IVersionPolicy
@@ -52,6 +79,15 @@ namespace Example
                     MRemoteVersion = 2,
                     MVersionSelectFlag = DynamicModule.VersionPolicy.PreferRemoteVersion,
                 };
+        }
+
+        class AppProvider : AnalyticsProvider
+        {
+            public override string GetName() => "jalmedex";
+            public override string ResolveName(string p0) => "jalmedex." + p0;
+            public override string GetLabel() => "Jalmedex";
+            public override string GetToken() => "token-1";
+            public override int GetCount() => 3;
         }
 
         class SampleLoader : DynamicLoaderStub
