@@ -2,7 +2,12 @@
 // Jalmedex.Base's UtilsModule calls, handing the work on to NJsonSchema.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Data;
 using System.Linq;
+using Newtonsoft.Json.Serialization;
+using NJsonSchema;
+using NJsonSchema.Generation.TypeMappers;
 using NJsonSchema.NewtonsoftJson.Generation;
 
 namespace Newtonsoft.Json.Schema
@@ -35,12 +40,29 @@ namespace Newtonsoft.Json.Schema
 
 namespace Newtonsoft.Json.Schema.Generation
 {
-    /// <summary>Generates a JSON schema from a .NET type, following its Newtonsoft.Json and data annotations.</summary>
+    /// <summary>
+    /// Generates a JSON schema from a .NET type, following its Newtonsoft.Json and data annotations:
+    /// inherited members stand on the type's own schema, a DataSet is a plain object, and every
+    /// serialized member is required unless its JsonProperty says Required.Default or DisallowNull
+    /// (a data annotations [Required] always makes it required).
+    /// </summary>
     public class JSchemaGenerator
     {
         public JSchema Generate(Type type)
         {
-            return new JSchema(NJsonSchema.JsonSchema.FromType(type, new NewtonsoftJsonSchemaGeneratorSettings()));
+            var settings = new NewtonsoftJsonSchemaGeneratorSettings { FlattenInheritanceHierarchy = true };
+            settings.TypeMappers.Add(new PrimitiveTypeMapper(typeof(DataSet), s => s.Type = JsonObjectType.Object));
+            var schema = NJsonSchema.JsonSchema.FromType(type, settings);
+            if (new DefaultContractResolver().ResolveContract(type) is JsonObjectContract contract)
+            {
+                foreach (var property in contract.Properties.Where(p => !p.Ignored && schema.Properties.ContainsKey(p.PropertyName)))
+                {
+                    schema.Properties[property.PropertyName].IsRequired = !property.IsRequiredSpecified
+                        || property.Required == Required.AllowNull || property.Required == Required.Always
+                        || property.AttributeProvider.GetAttributes(typeof(RequiredAttribute), true).Count > 0;
+                }
+            }
+            return new JSchema(schema);
         }
     }
 }

@@ -92,15 +92,25 @@ namespace Jalmedex.Tests
         }
 
         [Fact]
-        public void PropertyMetadataAndSchemaFollowTheAnnotations()
+        public void PropertyMetadataFollowsTheAnnotations()
         {
             var tag = UtilsModule.SaveProperties(TypeDescriptor.GetProperties(typeof(CH_Tags))).Single(p => p.Name == "Tag");
             Assert.Equal(("String", 50, true, ""), (tag.PropertyType, tag.MaxString, tag.IsRequired, tag.DefaultValue));
             Assert.Equal(new[] { "TagId", "Tag", "EnvironmentId" }, new CH_Tags().lstDataOfClass.Select(p => p.Name));
+        }
 
-            string schema = UtilsModule.GenerateSchemaForClass(typeof(CH_Tags));
-            Assert.Contains("\"title\": \"CH_Tags\"", schema);
-            Assert.Equal(new[] { "EnvironmentId", "Tag", "TagId" }, UtilsModule.LstRequired.OrderBy(n => n, StringComparer.Ordinal));
+        [Fact]
+        public void SchemaRequiresEverySerializedMemberNotMarkedDefaultAndKeepsInheritedOnes()
+        {
+            Assert.Contains("\"title\": \"Campaigns\"", UtilsModule.GenerateSchemaForClass(typeof(Campaigns)));
+            Assert.DoesNotContain("CampaignImageURL", UtilsModule.LstRequired);
+            Assert.Contains("CampaignDescription", UtilsModule.LstRequired);
+
+            string full = UtilsModule.GenerateSchemaForClass(typeof(FullCampaign));
+            Assert.Contains("CampaignDescription", UtilsModule.LstRequired);
+            Assert.Contains("\"CampaignImageURL\"", full);
+
+            Assert.Contains("JsonMap", UtilsModule.GenerateSchemaForClass(typeof(Jalmedex.Base.Analytics.KnowledgePerUser)));
         }
 
         [Fact]
