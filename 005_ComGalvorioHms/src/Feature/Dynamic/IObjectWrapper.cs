@@ -3,11 +3,11 @@ using Android.OS;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Galvorio.Hms.Feature.Dynamic
-{
-    [global::Android.Runtime.Register ("com/galvorio/hms/feature/dynamic/IObjectWrapper", "", "Com.Galvorio.Hms.Feature.Dynamic.IObjectWrapperInvoker")]
-    public interface IObjectWrapper : global::Android.OS.IInterface {
-    }
+namespace Com.Galvorio.Hms.Feature.Dynamic {
+
+	[global::Android.Runtime.Register ("com/galvorio/hms/feature/dynamic/IObjectWrapper", "", "Com.Galvorio.Hms.Feature.Dynamic.IObjectWrapperInvoker")]
+	public interface IObjectWrapper : global::Android.OS.IInterface {
+	}
 
 	[Register ("com/galvorio/hms/feature/dynamic/IObjectWrapper", DoNotGenerateAcw=true)]
 	internal class IObjectWrapperInvoker : Java.Lang.Object, IObjectWrapper, IInterface {
