@@ -22,6 +22,7 @@ namespace Jalmedex.Base
         /// <summary>
         /// Unique identifier of the Opponent (bot)
         /// </summary>
+        [Key]
         [Required]
         [ForeignKey("Users")]
         public int UserId { get; set; }

@@ -133,6 +133,7 @@ namespace Jalmedex.Base
             MemoryStream ms = new MemoryStream();
 
             img.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+            img.Dispose();
 
             return ms.ToArray();
         }
@@ -151,6 +152,7 @@ namespace Jalmedex.Base
                 Bitmap bm1 = new Bitmap(image);
                 Stream s = new MemoryStream();
                 bm1.Save(s, ImageFormat.Png);
+                bm1.Dispose();
                 s.Position = 0;
                 return ImageLimitations(ImageToByte(s), limitSize);
 

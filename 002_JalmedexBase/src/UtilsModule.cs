@@ -26,11 +26,12 @@ namespace Jalmedex.Base
         /// </summary>
         public static IList<string> LstRequired = new List<string>();
 
+        [ThreadStatic]
         private static ICollection<ValidationResult> errorsValidation;
 
         /// <summary>
-        /// Holds the results of the last Validate call only; Validate replaces the list every time,
-        /// so read it before validating again.
+        /// Holds the results of this thread's last Validate call only; Validate replaces the list
+        /// every time, so read it before validating again.
         /// </summary>
         public static ICollection<ValidationResult> ErrorsValidation
         {
@@ -407,8 +408,8 @@ namespace Jalmedex.Base
         /// </summary>
         public static string GenerateDateForFolderName()
         {
-            // Local time as ddMMyyyy_hhmmss; hh is the 12-hour clock with no AM/PM marker.
-            return DateTime.Now.ToString("ddMMyyyy_hhmmss");
+            // Local time as ddMMyyyy_HHmmss, on the 24-hour clock.
+            return DateTime.Now.ToString("ddMMyyyy_HHmmss");
         }
 
         /// <summary>

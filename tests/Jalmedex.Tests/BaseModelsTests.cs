@@ -50,6 +50,7 @@ namespace Jalmedex.Tests
             var environment = new Environments { Environment = "Acme", EnvironmentEmailFrom = "Acme Games games@acme.test" };
             var copy = JsonConvert.DeserializeObject<Environments>(JsonConvert.SerializeObject(environment));
             Assert.Equal(("Acme Games", "games@acme.test", "Helvetica", 0.2m), (copy.EmailName, copy.EmailFrom, copy.AppFont, copy.GridTransparency));
+            Assert.Contains("\"ShowTeamsRanking\":false", JsonConvert.SerializeObject(new FullCampaignMonitor { CampaignMonitor = new CampaignMonitorExtended() }));
 
             var gcm = new GCM { Notification = new Notification { Title = "Hi", Body = "New game" }, Data = new Jalmedex.Base.Comm.PushData { PushType = PushType.NewChallenge, PushId = "9" } };
             Assert.Equal("{\"notification\":{\"title\":\"Hi\",\"body\":\"New game\"},\"data\":{\"pushType\":\"NewChallenge\",\"pushId\":\"9\"}}",

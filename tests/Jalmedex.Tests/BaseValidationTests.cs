@@ -11,7 +11,6 @@ using Xunit;
 
 namespace Jalmedex.Tests
 {
-    // UtilsModule.ErrorsValidation is one static list: every test that validates lives here, run one at a time.
     public class BaseValidationTests
     {
         private static string[] Messages()
@@ -32,6 +31,11 @@ namespace Jalmedex.Tests
             Assert.Equal(2, UtilsModule.ErrorsValidation.Count);
             Assert.Contains(UtilsModule.ErrorsValidation, r => r.MemberNames.Contains("Campaign"));
             Assert.Contains("Error validando CampaignStartDate: La fecha de final debe ser posterior a la fecha de inicio", Messages());
+
+            var other = new Thread(() => UtilsModule.Validate(valid));
+            other.Start();
+            other.Join();
+            Assert.Equal(2, UtilsModule.ErrorsValidation.Count);
         }
 
         [Fact]
@@ -77,6 +81,7 @@ namespace Jalmedex.Tests
             Context.CurrentCulture = new CultureInfo("es-ES");
             Assert.False(UtilsModule.Validate(new Notifications { Notification = "Hola", NotificationStatus = 1 }));
             Assert.Equal(new[] { "Fecha no válida para Fecha" }, Messages());
+            Assert.True(UtilsModule.Validate(new Notifications { Notification = "Hola", NotificationStatus = 0 }));
 
             var plan = new Jalmedex.Base.DataBase.CampaignBotsPlan { CampaignBotsPlanDescription = "Bots", LastExecutionStatus = 1, DaysOffsetFromStartDate = -1 };
             Assert.False(UtilsModule.Validate(plan));

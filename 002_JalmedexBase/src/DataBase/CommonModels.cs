@@ -367,9 +367,8 @@ namespace Jalmedex.Base.DataBase
         {
             get
             {
-                // CampaignMonitor.ShowTeamsRanking must hold a value. Calling .Value on null
-                // throws InvalidOperationException.
-                return this.CampaignMonitor.ShowTeamsRanking.Value;
+                // A missing CampaignMonitor.ShowTeamsRanking counts as false.
+                return this.CampaignMonitor.ShowTeamsRanking.GetValueOrDefault();
             }
         }
     }

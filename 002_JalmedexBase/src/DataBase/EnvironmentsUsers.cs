@@ -37,6 +37,7 @@ namespace Jalmedex.Base.DataBase
 
         [RequiredAttribute]
         [ForeignKey("Users")]
+        [KeyAttribute]
         public int UserId { get; set; }
 
         [RequiredAttribute]

@@ -364,12 +364,12 @@ namespace Jalmedex.Base.DataBase
             // ObjectInstance must be a Notifications or a subclass (NotificationExtra,
             // FullNotification). Any other type throws InvalidCastException.
             Notifications Notification = (Notifications)validationContext.ObjectInstance;
-            // A nullable DateTime with no value gives "", so an empty string means no date. The
-            // check below runs before the status test, so every status needs a date or an offset.
+            // A nullable DateTime with no value gives "", so an empty string means no date. Only a
+            // status above 0 needs a date or an offset.
             string _NotificationDate = Notification.NotificationDate.ToString();
 
             //>> Either a Notification Date or a Days Offset must be given
-            if (string.IsNullOrEmpty(_NotificationDate) && !Notification.DaysOffsetFromStartDate.HasValue)
+            if (Notification.NotificationStatus > 0 && string.IsNullOrEmpty(_NotificationDate) && !Notification.DaysOffsetFromStartDate.HasValue)
             { return new ValidationResult(Galnofen.Services.TranslationService.GetString("Val:InvalidDate").Replace("{FieldName}", Galnofen.Services.TranslationService.GetString("Dash:Date"))); }
 
             string _DaysOffSet = Notification.DaysOffsetFromStartDate.ToString();

@@ -21,7 +21,7 @@ namespace Jalmedex.Base.DataBase
             foreach (var item in list)
             {
                 var context = new ValidationContext(item);
-                bool itemIsValid = Validator.TryValidateObject(item, context, validationResults, true);
+                bool itemIsValid = Validator.TryValidateObject(item, context, new List<ValidationResult>(), true);
                 isValid &= itemIsValid;
             }
             return isValid;
