@@ -21,8 +21,8 @@ namespace Example
             Console.WriteLine("RijndaelMailJalmedex : " + rijndaelMail + " -> " + new RijndaelMailJalmedex(rijndaelMail, "").Decrypt());
 
             Console.WriteLine("HashJalmedex         : " + new HashJalmedex(text).Encrypt());
-            Console.WriteLine("RijndaelJalmedex     : " + new RijndaelJalmedex(text, "sample-key").Encrypt()
-                + " / reads AES back: " + new RijndaelJalmedex(aes, "sample-key").Decrypt());
+            string rijndael = new RijndaelJalmedex(text, "sample-key").Encrypt();
+            Console.WriteLine("RijndaelJalmedex     : " + rijndael + " -> " + new RijndaelJalmedex(rijndael, "sample-key").Decrypt());
 
             string base64 = new Base64(text).Encrypt();
             Console.WriteLine("Base64               : " + base64 + " -> " + new Base64(base64).Decrypt());

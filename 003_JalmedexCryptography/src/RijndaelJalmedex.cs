@@ -17,10 +17,7 @@ namespace Jalmedex.Cryptography
         }
         public string Encrypt()
         {
-            SHA512 hash = SHA512.Create();
-            byte[] hashedPassword = hash.ComputeHash(Encoding.UTF8.GetBytes(Text + EncryptionKey));
-            hash.Dispose();
-            return Convert.ToBase64String(hashedPassword);
+            return new AesJalmedex(Text, EncryptionKey).Encrypt();
         }
         public string Decrypt()
         {

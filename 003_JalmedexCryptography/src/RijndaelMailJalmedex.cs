@@ -9,12 +9,14 @@ namespace Jalmedex.Cryptography
     public class RijndaelMailJalmedex : ICryptography
     {
         private string Text;
-        private const string EncryptionKey = "ENCRYPTION_KEY_PLACEHOLDER";
+        private const string EncryptionKeyDefault = "ENCRYPTION_KEY_PLACEHOLDER";
+        private readonly string EncryptionKey;
         private const string initVector = "pemgail9uzpgzl88";
         private const int keysize = 256;
         public RijndaelMailJalmedex(string _Text, string _EncryptionKey)
         {
             Text = _Text;
+            EncryptionKey = string.IsNullOrWhiteSpace(_EncryptionKey) ? EncryptionKeyDefault : _EncryptionKey;
         }
         public string Encrypt()
         {

@@ -21,6 +21,9 @@ namespace Jalmedex.Tests
             try { other = new AesJalmedex(cipher, "key-two").Decrypt(); }
             catch (CryptographicException) { other = null; }
             Assert.NotEqual(text, other);
+
+            Assert.Equal(text, new RijndaelJalmedex(new RijndaelJalmedex(text, "key-one").Encrypt(), "key-one").Decrypt());
+            Assert.Equal(text, new RijndaelJalmedex(cipher, "key-one").Decrypt());
         }
 
         [Fact]
@@ -32,21 +35,16 @@ namespace Jalmedex.Tests
             Assert.Equal(text, new AESMailJalmedex(new AESMailJalmedex(text, "own key").Encrypt(), "own key").Decrypt());
             Assert.NotEqual(new AESMailJalmedex(text).Encrypt(), new AESMailJalmedex(text, "own key").Encrypt());
             Assert.Equal(text, new RijndaelMailJalmedex(new RijndaelMailJalmedex(text, "").Encrypt(), "").Decrypt());
+            Assert.Equal(new AESMailJalmedex(text, "own key").Encrypt(), new RijndaelMailJalmedex(text, "own key").Encrypt());
         }
 
         [Fact]
         public void HashesAreBase64Sha512()
         {
             using (SHA512 sha = SHA512.Create())
-            {
                 Assert.Equal(Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes("pässword"))),
                     new HashJalmedex("pässword").Encrypt());
-                Assert.Equal(Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes("pässwordsecret"))),
-                    new RijndaelJalmedex("pässword", "secret").Encrypt());
-            }
             Assert.Throws<NotSupportedException>(() => new HashJalmedex("x").Decrypt());
-            string cipher = new AesJalmedex("read back", "secret").Encrypt();
-            Assert.Equal("read back", new RijndaelJalmedex(cipher, "secret").Decrypt());
         }
 
         [Fact]
