@@ -110,6 +110,7 @@ namespace Com.Galvorio.Hianalytics.Bridge.Providers {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("ab.(Landroid/content/Context;)Lcom/galvorio/hianalytics/ab/cd/ab/ab;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hianalytics.Wrappers.Events.CallbackRelay> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (p0);
 			}
 		}
 
