@@ -68,7 +68,7 @@ namespace Jalmedex.Tests
             Assert.NotNull(DynamicModule.PreferHighestOrRemoteVersion);
             Assert.Equal(new[]
             {
-                "getLocalVersion", "getRemoteVersion", "install", "GetInstalledModuleInfo", "getModuleContext", "PREFER_REMOTE", "PREFER_REMOTE",
+                "getLocalVersion", "getRemoteVersion", "install", "getInstalledModuleInfo", "getModuleContext", "PREFER_REMOTE", "PREFER_REMOTE",
                 "PREFER_HIGHEST_OR_LOCAL_VERSION", "PREFER_HIGHEST_OR_LOCAL_VERSION_NO_FORCE_STAGING", "PREFER_HIGHEST_OR_REMOTE_VERSION",
             }, Jvm.Calls.Skip(before).Select(c => c.Member.Substring(0, c.Member.IndexOf('.'))));
 

@@ -77,8 +77,8 @@ namespace Com.Galvorio.Hms.Feature.Dynamic {
 		/// result if it is read in a loop.
 		/// </summary>
 		public static unsafe global::System.Collections.Generic.ICollection<string> InstalledModuleInfo {
-			[Register ("GetInstalledModuleInfo", "()Ljava/util/Set;", "")] get {
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("GetInstalledModuleInfo.()Ljava/util/Set;", null);
+			[Register ("getInstalledModuleInfo", "()Ljava/util/Set;", "")] get {
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("getInstalledModuleInfo.()Ljava/util/Set;", null);
 				return global::Android.Runtime.JavaSet<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
