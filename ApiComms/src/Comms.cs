@@ -77,33 +77,31 @@ namespace ApiComms
         {
             // The URL is plain concatenation, so the base address and urlMethod must agree on the
             // joining slash.
-            var _message = new HttpRequestMessage(httpMethod, _baseAddress + urlMethod);
+            var message = new HttpRequestMessage(httpMethod, _baseAddress + urlMethod);
 
-            SetHeaders(headers, _message);
+            SetHeaders(headers, message);
 
             if(content != null)
             {
-                var _content = new StringContent(JsonConvert.SerializeObject(content), Encoding.UTF8);
-                _content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
+                var body = new StringContent(JsonConvert.SerializeObject(content), Encoding.UTF8);
+                body.Headers.ContentType = new MediaTypeHeaderValue("application/json");
 
-                _message.Content = _content;
+                message.Content = body;
             }
 
 
-            HttpResponseMessage _response = await _client.SendAsync(_message);
+            HttpResponseMessage response = await _client.SendAsync(message);
             // Any status other than 200, including other 2xx codes, is treated as failure.
-            if (_response.StatusCode != HttpStatusCode.OK)
+            if (response.StatusCode != HttpStatusCode.OK)
             {
-                throw new WebException(urlMethod + ": Status code " + _response.StatusCode + " received");
+                throw new WebException(urlMethod + ": Status code " + response.StatusCode + " received");
 
             }
 
-            var x = await _response.Content.ReadAsStringAsync();
+            var json = await response.Content.ReadAsStringAsync();
 
             // An empty body deserializes to null, so callers may receive a null response.
-            var r = JsonConvert.DeserializeObject<RestResponse>(x);
-
-            return r;
+            return JsonConvert.DeserializeObject<RestResponse>(json);
         }
 
         #region Helpers
@@ -118,8 +116,7 @@ namespace ApiComms
   
         private void SetHeaders(Dictionary<string, string> headers, HttpRequestMessage message)
         {
-            var _headers = headers ?? new Dictionary<string, string>(); 
-            foreach (var h in _headers)
+            foreach (var h in headers ?? new Dictionary<string, string>())
             {
                 // Headers.Add throws on a duplicate or invalid name, and content headers such as
                 // Content-Type cannot be set here.
