@@ -18,8 +18,8 @@ namespace Jalmedex.Cryptography
 
         public string Encrypt()
         {
-            byte[] Bytes = Encoding.UTF8.GetBytes(Text);
-            byte[] hash = SHA512.Create().ComputeHash(Bytes);
+            byte[] bytes = Encoding.UTF8.GetBytes(Text);
+            byte[] hash = SHA512.Create().ComputeHash(bytes);
             return Convert.ToBase64String(hash);
         }
     }

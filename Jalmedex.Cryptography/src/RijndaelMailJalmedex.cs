@@ -30,10 +30,10 @@ namespace Jalmedex.Cryptography
             CryptoStream crypt = new CryptoStream(memStream, encryptor, CryptoStreamMode.Write);
             crypt.Write(textBytes, 0, textBytes.Length);
             crypt.FlushFinalBlock();
-            byte[] rt = memStream.ToArray();
+            byte[] cipherBytes = memStream.ToArray();
             memStream.Close();
             crypt.Close();
-            return Convert.ToBase64String(rt);
+            return Convert.ToBase64String(cipherBytes);
         }
 
         public string Decrypt()
@@ -46,12 +46,12 @@ namespace Jalmedex.Cryptography
             ICryptoTransform decryptor = aes.CreateDecryptor(keyBytes, initVectorBytes);
             MemoryStream memStream = new MemoryStream(textBytes);
             CryptoStream crypt = new CryptoStream(memStream, decryptor, CryptoStreamMode.Read);
-            byte[] rt = new byte[textBytes.Length];
+            byte[] plainBytes = new byte[textBytes.Length];
             int count = 0, read;
-            while ((read = crypt.Read(rt, count, rt.Length - count)) > 0) count += read;
+            while ((read = crypt.Read(plainBytes, count, plainBytes.Length - count)) > 0) count += read;
             memStream.Close();
             crypt.Close();
-            return Encoding.UTF8.GetString(rt, 0, count);
+            return Encoding.UTF8.GetString(plainBytes, 0, count);
         }
     }
 }
