@@ -446,13 +446,12 @@ namespace Com.Galvorio.Hms.Feature.Dynamic {
 		}
 
 		/// <summary>
-		/// Callback from Java; the wrapper is cast to IInterface because the binder accessor is
-		/// declared there rather than on the loader type.
+		/// Callback from Java; the binder accessor comes from IInterface, which the loader type extends.
 		/// </summary>
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
 			var loader = Java.Lang.Object.GetObject<IDynamicLoader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (((IInterface) loader).AsBinder ());
+			return JNIEnv.ToLocalJniHandle (loader.AsBinder ());
 		}
 
 		IntPtr id_asBinder;
