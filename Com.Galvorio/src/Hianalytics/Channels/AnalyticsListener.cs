@@ -69,17 +69,17 @@ namespace Com.Galvorio.Hianalytics.Channels
                 return;
             try {
                 
-                JniObjectReference o;
+                JniObjectReference __r;
                 // The runtime type is passed rather than typeof(AnalyticsListener). A managed
                 // subclass then gets its own Java class instantiated, so native calls reach its
                 // overrides through the n_ callbacks.
-                o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+                __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
                         // The handle must be attached before FinishCreateInstance runs the Java
                         // constructor. That constructor can call overridable methods back into
                         // managed code, and those callbacks look this object up by its handle.
                         // TransferLocalRef hands the local reference to the peer, which turns it
                         // into its own reference and releases the local one.
-                        SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                        SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 // The Java constructor runs only here, after the handle is attached, so any
                 // callbacks during construction resolve to this instance.
                 _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
@@ -104,12 +104,12 @@ namespace Com.Galvorio.Hianalytics.Channels
                 // A null p0 becomes a zero handle, which Java receives as null. Any null handling
                 // is left to the Java constructor.
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                JniObjectReference o;
+                JniObjectReference __r;
                 // The signature string must match the Register attribute above character for
                 // character. A mismatch makes the constructor lookup fail at run time, not at
                 // compile time.
-                o = _members.InstanceMethods.StartCreateInstance ("(Lcom/galvorio/hianalytics/ab/bc/cd/ab/cd;)V", ((object) this).GetType (), __args);
-                        SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/galvorio/hianalytics/ab/bc/cd/ab/cd;)V", ((object) this).GetType (), __args);
+                        SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("(Lcom/galvorio/hianalytics/ab/bc/cd/ab/cd;)V", this, __args);
             } finally {
                 // This keeps p0 reachable until the Java constructor has returned. Otherwise the
