@@ -80,33 +80,33 @@ namespace Jalmedex.Base
         /// </summary>
         public static List<DataOfClass> SaveProperties(PropertyDescriptorCollection propertyDescriptorCollection)
         {
-            List<DataOfClass> temp = new List<DataOfClass>();
-            DataOfClass wTmp = new DataOfClass();
+            List<DataOfClass> lstProperties = new List<DataOfClass>();
+            DataOfClass wProperty = new DataOfClass();
 
             foreach (PropertyDescriptor item in propertyDescriptorCollection)
             {
-                wTmp = new DataOfClass();
-                wTmp.Name = item.Name;
+                wProperty = new DataOfClass();
+                wProperty.Name = item.Name;
 
                 var attr = (StringLengthAttribute)item.Attributes[typeof(StringLengthAttribute)];
-                wTmp.MaxString = attr == null ? 0 : attr.MaximumLength;
+                wProperty.MaxString = attr == null ? 0 : attr.MaximumLength;
 
                 //Required
                 RequiredAttribute attrRequired = (RequiredAttribute)item.Attributes[typeof(RequiredAttribute)];
                 // Required only when the attribute is present and does not allow empty strings.
-                wTmp.IsRequired = attrRequired == null ? false : !attrRequired.AllowEmptyStrings;
+                wProperty.IsRequired = attrRequired == null ? false : !attrRequired.AllowEmptyStrings;
 
                 //Tipo
-                wTmp.PropertyType = item.PropertyType.Name;
+                wProperty.PropertyType = item.PropertyType.Name;
 
                 //Valor por defecto
                 DefaultValueAttribute defaultValueAtt = (DefaultValueAttribute)item.Attributes[typeof(DefaultValueAttribute)];
-                wTmp.DefaultValue = defaultValueAtt == null ? String.Empty : Convert.ToString(defaultValueAtt.Value, CultureInfo.InvariantCulture);
+                wProperty.DefaultValue = defaultValueAtt == null ? String.Empty : Convert.ToString(defaultValueAtt.Value, CultureInfo.InvariantCulture);
 
-                temp.Add(wTmp);
+                lstProperties.Add(wProperty);
             }
 
-            return temp;
+            return lstProperties;
         }
 
         /// <summary>
@@ -370,11 +370,11 @@ namespace Jalmedex.Base
             {
                 // Properties come from val2's runtime type; if val1 lacks one of them, reading it
                 // throws and ends the walk.
-                PropertyInfo[] pi = val2.GetType().GetProperties();
-                foreach (PropertyInfo info in pi)
+                PropertyInfo[] properties = val2.GetType().GetProperties();
+                foreach (PropertyInfo info in properties)
                 {
 
-                    Variance v = new Variance
+                    Variance variance = new Variance
                     {
                         Prop = info.Name,
                         valA = info.GetValue(val1),
@@ -391,8 +391,8 @@ namespace Jalmedex.Base
                     // A null current value is never reported, even when the original is set.
                     // Equals decides, so reference types without an override differ whenever the
                     // instances differ.
-                    if (v.valA != null && !v.valA.Equals(v.valB))
-                        variances.Add(v);
+                    if (variance.valA != null && !variance.valA.Equals(variance.valB))
+                        variances.Add(variance);
                 }
             }
             catch (Exception)
@@ -428,10 +428,10 @@ namespace Jalmedex.Base
                 foreach (ZipArchiveEntry entry in archive.Entries)
                 {
                     bool valid = false;
-                    foreach (string s in formats)
+                    foreach (string format in formats)
                     {
                         // Case-sensitive, so "photo.JPG" is reported as an invalid format.
-                        if (entry.FullName.EndsWith(s))
+                        if (entry.FullName.EndsWith(format))
                         {
                             valid = true;
                             break;
@@ -440,10 +440,10 @@ namespace Jalmedex.Base
 
                     if (!valid)
                     {
-                        ImportImageResponse temp = new ImportImageResponse();
-                        temp.Name = entry.FullName;
-                        temp.Error = "Invalid format";
-                        invalidFiles.Add(temp);
+                        ImportImageResponse invalidFile = new ImportImageResponse();
+                        invalidFile.Name = entry.FullName;
+                        invalidFile.Error = "Invalid format";
+                        invalidFiles.Add(invalidFile);
                     }
                     else
                     {
