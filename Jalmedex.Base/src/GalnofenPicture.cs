@@ -30,7 +30,7 @@ namespace Jalmedex.Base
         /// </summary>
         public byte[] ResizeImage(byte[] Image)
         {
-            return ResizeImage(Image, 48, 48);
+            return ResizeImage(Image, Globals.Images.GenericImageSizePX, Globals.Images.GenericImageSizePX);
         }
         public byte[] ResizeImage(byte[] Image, int Vertical, int Horizontal)
         {
@@ -42,10 +42,8 @@ namespace Jalmedex.Base
             int newHeight = width;
             int newWidth = height;
 
-            byte[] ArrayImage = Image;
-
             Bitmap bitMapImage = null;
-            bitMapImage = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(ArrayImage));
+            bitMapImage = (Bitmap)System.Drawing.Image.FromStream(new MemoryStream(Image));
 
             Bitmap outPutBitMap = new Bitmap(newHeight, newWidth, PixelFormat.Format24bppRgb);
             outPutBitMap.SetResolution(width, height);
@@ -62,24 +60,24 @@ namespace Jalmedex.Base
             // height = 24, top offset = (48-24)/2 = 12.
             if (actualWidth > actualHeight)
             {
-                conversionFactor = Convert.ToDecimal(newHeight / (decimal)actualWidth);
+                conversionFactor = newHeight / (decimal)actualWidth;
                 newWidth = Convert.ToInt32(actualHeight * conversionFactor);
-                positionStartY = Convert.ToInt32((height - newWidth) / 2);
+                positionStartY = (height - newWidth) / 2;
                 positionStartX = 0;
             }
             else if (actualWidth < actualHeight)
             {
-                conversionFactor = Convert.ToDecimal(newWidth / (decimal)actualHeight);
+                conversionFactor = newWidth / (decimal)actualHeight;
                 newHeight = Convert.ToInt32(actualWidth * conversionFactor);
-                positionStartX = Convert.ToInt32((width - newHeight) / 2);
+                positionStartX = (width - newHeight) / 2;
                 positionStartY = 0;
             }
             else if (actualWidth == actualHeight)
             {
-                conversionFactor = Convert.ToDecimal(newWidth / (decimal)actualHeight);
+                conversionFactor = newWidth / (decimal)actualHeight;
                 newHeight = Convert.ToInt32(actualWidth * conversionFactor);
-                positionStartX = Convert.ToInt32((width - newHeight) / 2);
-                positionStartY = Convert.ToInt32((height - newWidth) / 2);
+                positionStartX = (width - newHeight) / 2;
+                positionStartY = (height - newWidth) / 2;
             }
 
             objectGrafico = Graphics.FromImage(outPutBitMap);
@@ -149,12 +147,12 @@ namespace Jalmedex.Base
             }
             else
             {
-                Bitmap bm1 = new Bitmap(image);
-                Stream s = new MemoryStream();
-                bm1.Save(s, ImageFormat.Png);
-                bm1.Dispose();
-                s.Position = 0;
-                return ImageLimitations(ImageToByte(s), limitSize);
+                Bitmap bitmap = new Bitmap(image);
+                Stream pngStream = new MemoryStream();
+                bitmap.Save(pngStream, ImageFormat.Png);
+                bitmap.Dispose();
+                pngStream.Position = 0;
+                return ImageLimitations(ImageToByte(pngStream), limitSize);
 
             }
         }
