@@ -45,10 +45,10 @@ namespace Galnofen.Services
                 // falls through to en-US.
                 string key_lang = key + "_" + Jalmedex.Base.Api.Context.CurrentCulture.Name;
                 string key_defLang = key + "_" + "en-US";
-                bool value = _translations.TryGetValue(key_lang, out result);
-                if (!value)
-                    value = _translations.TryGetValue(key_defLang, out result);
-                if (value)
+                bool found = _translations.TryGetValue(key_lang, out result);
+                if (!found)
+                    found = _translations.TryGetValue(key_defLang, out result);
+                if (found)
                     return result;
                 else
                     return defaultValue;
@@ -68,7 +68,7 @@ namespace Galnofen.Services
         {
             try
             {
-                Dictionary<string, string> strs = new Dictionary<string, string>()
+                return new Dictionary<string, string>()
                 {
                     { 
                         "Bots:DaysOffsetError_en-US"
@@ -95,8 +95,6 @@ namespace Galnofen.Services
                         ,"Fecha"
                     }
                 };
-
-                return strs;
             }
             catch (Exception)
             {
