@@ -51,13 +51,12 @@ namespace Jalmedex.Base.Request
             var filterQs = HttpUtility.ParseQueryString(filters);
             // A boolean key with text other than true or false throws here, before any object is
             // returned.
-            var excelFilters = new ExcelUsersFilters {
+            return new ExcelUsersFilters {
                 Search = filterQs.Get("search"),
                 Status = filterQs.Get("status"),
                 IsInApp = System.Convert.ToBoolean(filterQs.Get("isInApp")),
                 IsInGame = System.Convert.ToBoolean(filterQs.Get("isInGame"))
             };
-            return excelFilters;
         }
     }
 }
