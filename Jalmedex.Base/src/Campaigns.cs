@@ -398,7 +398,7 @@ internal class CustomMaxNumChallengesValidatorAttribute : ValidationAttribute
         // This mirrors the questions rule. Campaigns that are not type 7, including a null
         // CampaignTypeId, need a positive count. Type 7 passes only when the count is not above
         // zero.
-        if (Convert.ToInt32(campaigns.MaxNumChallenges) <= 0 && campaigns.CampaignTypeId != 7)
+        if (campaigns.MaxNumChallenges <= 0 && campaigns.CampaignTypeId != 7)
         {
             return new ValidationResult
             (
@@ -407,7 +407,7 @@ internal class CustomMaxNumChallengesValidatorAttribute : ValidationAttribute
             );
 
         }
-        if (Convert.ToInt32(campaigns.MaxNumChallenges) > 0 && campaigns.CampaignTypeId == 7)
+        if (campaigns.MaxNumChallenges > 0 && campaigns.CampaignTypeId == 7)
         {
             return new ValidationResult
             (

@@ -289,9 +289,7 @@ namespace Jalmedex.Base.DataBase
             }
 
             // Starts from server local time, not UTC.
-            DateTime dtNow = Convert.ToDateTime(System.DateTime.Now).AddHours(intOffSet);
-
-            return dtNow;
+            return System.DateTime.Now.AddHours(intOffSet);
         }
     }
 
