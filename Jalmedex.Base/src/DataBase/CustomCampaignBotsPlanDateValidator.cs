@@ -25,7 +25,7 @@ namespace Jalmedex.Base.DataBase
             var stringDaysOffset = campaignBotsPlan.DaysOffsetFromStartDate.ToString();
             var stringAtTime = campaignBotsPlan.AtTime.ToString();
 
-            bool physicalDate = true;
+            bool isDaysOffset = true;
 
             int daysOffset;
             DateTime date;
@@ -36,8 +36,8 @@ namespace Jalmedex.Base.DataBase
             if (campaignBotsPlan.LastExecutionStatus > 0)
             {
                 // True means no fixed date was given, so the plan is scheduled by a day offset.
-                physicalDate = stringDate.Length > 0 ? false : true;
-                if (physicalDate)
+                isDaysOffset = stringDate.Length > 0 ? false : true;
+                if (isDaysOffset)
                 {
 
                     // A null offset also converts to a zero-length string and is rejected here.

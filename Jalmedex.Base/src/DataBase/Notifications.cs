@@ -374,9 +374,9 @@ namespace Jalmedex.Base.DataBase
 
             string _DaysOffSet = Notification.DaysOffsetFromStartDate.ToString();
             string _AtTime = Notification.AtTime.ToString();
-            // _isGivenDate ends up true when no NotificationDate is set, which picks the
+            // _isDaysOffset ends up true when no NotificationDate is set, which picks the
             // day-offset branch.
-            bool _isGivenDate = true;
+            bool _isDaysOffset = true;
 
             // Status 0 or below skips all further checks and returns Success.
             if (Notification.NotificationStatus > 0)
@@ -385,13 +385,13 @@ namespace Jalmedex.Base.DataBase
                 //>> Only validate if the Status is > 0 because these fields are allowed to be null
 
                 if (_NotificationDate.Length > 0)
-                { _isGivenDate = false; }
+                { _isDaysOffset = false; }
                 else
-                { _isGivenDate = true; }
+                { _isDaysOffset = true; }
 
                 // Example: status 1, no date, offset 3, AtTime 09:00 passes and nothing changes.
                 // Offset -1 returns Bots:DaysOffsetError.
-                if (_isGivenDate)
+                if (_isDaysOffset)
                 {
                     //>> No Notification Date has been given
                     //>> Validate Days Offset and Time (Days Offset is required and Time is optional)
