@@ -34,20 +34,20 @@ namespace Jalmedex.Base.DataBase {
 
         public List<DataOfClass> SaveProperties(PropertyDescriptorCollection propertyDescriptorCollection)
         {
-            List<DataOfClass> CH_TagsList = new List<DataOfClass>();
+            List<DataOfClass> propertyList = new List<DataOfClass>();
             DataOfClass DataOfClass = new DataOfClass();
             foreach (PropertyDescriptor item in propertyDescriptorCollection)
             {
                 DataOfClass = new DataOfClass();
                 DataOfClass.Name = item.Name;
-                StringLengthAttribute maAttribute = (StringLengthAttribute)item.Attributes[typeof(StringLengthAttribute)];
+                StringLengthAttribute lengthAttribute = (StringLengthAttribute)item.Attributes[typeof(StringLengthAttribute)];
                 // 0 means the property has no StringLength limit.
-                DataOfClass.MaxString = maAttribute == null ? 0 : maAttribute.MaximumLength;
+                DataOfClass.MaxString = lengthAttribute == null ? 0 : lengthAttribute.MaximumLength;
 
 
-                RequiredAttribute maRequired = (RequiredAttribute)item.Attributes[typeof(RequiredAttribute)];
+                RequiredAttribute requiredAttribute = (RequiredAttribute)item.Attributes[typeof(RequiredAttribute)];
                 // True only for Required with AllowEmptyStrings false.
-                DataOfClass.IsRequired = maRequired != null && maRequired.AllowEmptyStrings == false ? true : false;
+                DataOfClass.IsRequired = requiredAttribute != null && requiredAttribute.AllowEmptyStrings == false ? true : false;
 
                 DataOfClass.PropertyType = item.PropertyType.Name;
 
@@ -60,9 +60,9 @@ namespace Jalmedex.Base.DataBase {
                     item.SetValue(this, defaultAttribute.Value);
                 }
                 
-                CH_TagsList.Add(DataOfClass);
+                propertyList.Add(DataOfClass);
             }
-            return CH_TagsList;
+            return propertyList;
         }
 
         [RequiredAttribute]
