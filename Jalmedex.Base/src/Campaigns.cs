@@ -261,7 +261,7 @@ namespace Jalmedex.Base
             Campaigns campaigns = (Campaigns)validationContext.ObjectInstance;
             // A null CampaignEndDate makes the lifted comparison false. Status 1 therefore fails
             // only when the end date is before local now.
-            if (campaigns.CampaignStatusId == 1 && campaigns.CampaignEndDate < DateTime.Now)
+            if (campaigns.CampaignStatusId == (int)Enum.CampaignStatus.Active && campaigns.CampaignEndDate < DateTime.Now)
             {
                 return new ValidationResult
                     (
@@ -283,7 +283,7 @@ namespace Jalmedex.Base
                 // ToString of a null DateTime? is empty, so this condition means both dates are
                 // set or status is 1. An active campaign therefore always needs a start date, even
                 // with no end date.
-                if ((!string.IsNullOrEmpty(campaigns.CampaignStartDate.ToString()) && !string.IsNullOrEmpty(campaigns.CampaignEndDate.ToString())) || campaigns.CampaignStatusId == 1)
+                if ((!string.IsNullOrEmpty(campaigns.CampaignStartDate.ToString()) && !string.IsNullOrEmpty(campaigns.CampaignEndDate.ToString())) || campaigns.CampaignStatusId == (int)Enum.CampaignStatus.Active)
                 {
 
                     DateTime dte;
@@ -327,7 +327,7 @@ namespace Jalmedex.Base
 
             // Type 7, the type the itinerary message refers to, must have zero questions per test.
             // Every other type, including a null CampaignTypeId, needs at least one.
-            if (campaigns.CampaignTypeId == 7)
+            if (campaigns.CampaignTypeId == (int)Enum.CampaignType.ITINERARY)
             {
                 if (campaigns.NumQuestionsPerTest != 0)
                 {
@@ -398,7 +398,7 @@ internal class CustomMaxNumChallengesValidatorAttribute : ValidationAttribute
         // This mirrors the questions rule. Campaigns that are not type 7, including a null
         // CampaignTypeId, need a positive count. Type 7 passes only when the count is not above
         // zero.
-        if (campaigns.MaxNumChallenges <= 0 && campaigns.CampaignTypeId != 7)
+        if (campaigns.MaxNumChallenges <= 0 && campaigns.CampaignTypeId != (int)Enum.CampaignType.ITINERARY)
         {
             return new ValidationResult
             (
@@ -407,7 +407,7 @@ internal class CustomMaxNumChallengesValidatorAttribute : ValidationAttribute
             );
 
         }
-        if (campaigns.MaxNumChallenges > 0 && campaigns.CampaignTypeId == 7)
+        if (campaigns.MaxNumChallenges > 0 && campaigns.CampaignTypeId == (int)Enum.CampaignType.ITINERARY)
         {
             return new ValidationResult
             (
