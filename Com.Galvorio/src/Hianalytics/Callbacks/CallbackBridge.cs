@@ -264,8 +264,8 @@ public partial class CallbackBridge : global::Java.Lang.Object {
 	static void n_Ab_Lcom_galvorio_hianalytics_ab_bc_cd_ab_cd_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
 		CallbackBridge __this = global::Java.Lang.Object.GetObject<CallbackBridge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// Java's listener reference is wrapped as the .NET interface type. The returned wrapper
-		// may be an invoker rather than the original .NET implementation.
+		// Java's listener reference is wrapped as the bound AnalyticsListener class. The wrapper
+		// is the managed object already tied to that reference, if there is one.
 		global::Com.Galvorio.Hianalytics.Channels.AnalyticsListener? p0 = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hianalytics.Channels.AnalyticsListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 		__this.Submit (p0);
 	}
@@ -276,8 +276,8 @@ public partial class CallbackBridge : global::Java.Lang.Object {
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			// The listener is an interface, so its Handle is read directly without casting to
-			// Java.Lang.Object. A null listener is sent as a Java null.
+			// The listener is a Java.Lang.Object, so its Handle is read directly without a cast.
+			// A null listener is sent as a Java null.
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("ab.(Lcom/galvorio/hianalytics/ab/bc/cd/ab/cd;)V", this, __args);
 		} finally {
